@@ -62,7 +62,7 @@ namespace BaltieProject
       XConsoleUtility.Write("Zadej druhé číslo:");
       float two_number = Convert.ToSingle(Console.ReadLine());
     
-     float scitani = 0;	
+     float podil = 0;	
     if (one_number <=0){
     
     Console.WriteLine("Nelze dělit!");
@@ -74,8 +74,8 @@ namespace BaltieProject
     
      }else{
       // Both values are positive here, so the divisor is never zero.
-      scitani = one_number / two_number;
-      Console.WriteLine("Výsledek je " + scitani + ".");
+      podil = one_number / two_number;
+      Console.WriteLine("Výsledek je " + podil + ".");
        }
 	}
 		XConsoleUtility.WaitForKey();
